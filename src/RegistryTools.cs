@@ -1,0 +1,46 @@
+using Microsoft.Win32;
+
+namespace DynamicSQLGenerator
+{
+    class RegistryTools
+    {
+        /// <summary>
+        /// Values are stored under HKEY_CURRENT_USER\Software\appName, so each Windows user keeps
+        /// separate settings.
+        /// </summary>
+        public static void SaveRegistryKey(string appName, string name, object value)
+        {
+            RegistryKey Key;
+
+            // Open CurrentUser\Software key with write access
+            Key = Registry.CurrentUser.OpenSubKey("Software", true);
+
+            // Create or open the application subkey under Software key
+            Key = Key.CreateSubKey(appName);
+
+            // Modify data
+            Key.SetValue(name, value);
+        }
+
+        /// <summary>
+        /// Reading also creates the application subkey when it is absent; default_value comes back
+        /// only when the value name is missing.
+        /// </summary>
+        public static object GetRegistryKey(string appName, string name, object default_value)
+        {
+            RegistryKey Key;
+
+            // Open CurrentUser\Software key with write access
+            Key = Registry.CurrentUser.OpenSubKey("Software", true);
+
+            // Create or open the application subkey under Software key
+            Key = Key.CreateSubKey(appName);
+
+            // Read data
+            object result = Key.GetValue(name, default_value);
+            return result;
+
+        }
+    }
+
+}
