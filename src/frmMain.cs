@@ -173,6 +173,7 @@ namespace DynamicSQLGenerator
                     // Declining ends the application. A decline is never stored, so the EULA
                     // appears again on the next start.
                     Application.Exit();
+                    return;
                 }
             }
 
@@ -404,8 +405,9 @@ namespace DynamicSQLGenerator
             // Multi-word entries such as GROUP BY and WITHIN GROUP match only with exactly one
             // space between the words.
             String TSQLDataTypes = @"\b(?<!\--)(try|catch|TRY|CATCH|ADD|EXTERNAL|PROCEDURE|FETCH|PUBLIC|ALTER|FILE|RAISERROR|FILLFACTOR|READ|FOR|READTEXT|FOREIGN|RECONFIGURE|ASC|FREETEXT|REFERENCES|AUTHORIZATION|FREETEXTTABLE|REPLICATION|BACKUP|FROM|RESTORE|BEGIN|FULL|RESTRICT|FUNCTION|RETURN|BREAK|GOTO|REVERT|BROWSE|GRANT|REVOKE|BULK|GROUP BY|HAVING|ROLLBACK|CASCADE|HOLDLOCK|ROWCOUNT|CASE|IDENTITY|ROWGUIDCOL|CHECK|IDENTITY_INSERT|RULE|CHECKPOINT|IDENTITYCOL|SAVE|CLOSE|SCHEMA|CLUSTERED|SECURITYAUDIT|INDEX|SELECT|SEMANTICKEYPHRASETABLE|COLUMN|INSERT|SEMANTICSIMILARITYDETAILSTABLE|COMMIT|INTERSECT|SEMANTICSIMILARITYTABLE|COMPUTE|INTO|CONSTRAINT|SET|SETUSER|CONTAINSTABLE|KEY|SHUTDOWN|CONTINUE|KILL|STATISTICS|CREATE|LINENO|TABLE|CURRENT|LOAD|TABLESAMPLE|CURRENT_DATE|MERGE|TEXTSIZE|NATIONAL|THEN|NOCHECK|NONCLUSTERED|TOP|CURSOR|TRAN|DATABASE|TRANSACTION|DBCC|TRIGGER|DEALLOCATE|OF|TRUNCATE|DECLARE|OFF|DEFAULT|OFFSETS|DELETE|ON|UNION|DENY|OPEN|UNIQUE|DESC|OPENDATASOURCE|DISK|OPENQUERY|DISTINCT|OPENROWSET|UPDATETEXT|DISTRIBUTED|OPENXML|USE|DOUBLE|OPTION|USER|DROP|VALUES|DUMP|ORDER|VARYING|ELSE|VIEW|END|OVER|WAITFOR|ERRLVL|PERCENT|WHEN|ESCAPE|WHERE|EXCEPT|PLAN|WHILE|EXEC|PRECISION|WITH|EXECUTE|PRIMARY|WITHIN GROUP|PRINT|WRITETEXT|EXIT|PROC|GO|BIGINT|INT|SMALLINT|TINYINT|BIT|DECIMAL|NUMERIC|MONEY|SMALLMONEY|FLOAT|REAL|DATETIME|SMALLDATETIME|DATE|TIME|DATETIME2|DATETIMEOFFSET|CHAR|VARCHAR|TEXT|NCHAR|NVARCHAR|NVARCHAR|NTEXT|BINARY|VARBINARY|VARBINARY|IMAGE|SQL_VARIANT|TIMESTAMP|UNIQUEIDENTIFIER|XML|CURSOR|TABLE|MEMORY_OPTIMIZED=ON|DURABILITY|SCHEMA_ONLY|SCHEMA_AND_DATA|add|external|procedure|fetch|public|alter|file|raiserror|fillfactor|read|for|readtext|foreign|reconfigure|asc|freetext|references|authorization|freetexttable|replication|backup|from|restore|begin|full|restrict|function|return|break|goto|revert|browse|grant|revoke|bulk|group by|having|rollback|cascade|holdlock|rowcount|case|identity|rowguidcol|check|identity_insert|rule|checkpoint|identitycol|save|close|schema|clustered|securityaudit|index|select|semantickeyphrasetable|column|insert|semanticsimilaritydetailstable|commit|intersect|semanticsimilaritytable|compute|into|constraint|set|setuser|containstable|key|shutdown|continue|kill|statistics|create|lineno|table|current|load|tablesample|current_date|merge|textsize|national|then|nocheck|nonclustered|top|cursor|tran|database|transaction|dbcc|trigger|deallocate|of|truncate|declare|off|default|offsets|delete|on|union|deny|open|unique|desc|opendatasource|disk|openquery|distinct|openrowset|updatetext|distributed|openxml|use|double|option|user|drop|values|dump|order|varying|else|view|end|over|waitfor|errlvl|percent|when|escape|where|except|plan|while|exec|precision|with|execute|primary|within group|print|writetext|exit|proc|go|bigint|int|smallint|tinyint|bit|decimal|numeric|money|smallmoney|float|real|datetime|smalldatetime|date|time|datetime2|datetimeoffset|char|varchar|text|nchar|nvarchar|nvarchar|ntext|binary|varbinary|varbinary|image|sql_variant|timestamp|uniqueidentifier|xml|cursor|table|memory_optimized=on|durability|schema_only|schema_and_data)\b"; //list of T-SQL data types
-            // Lines are re-appended with "\n", the line break RichTextBox uses internally. Match
-            // indexes from Text therefore line up with Select positions.
+            // Lines are re-joined with "\n", the line break RichTextBox uses internally, and the
+            // last line gets none, so the text keeps its length. Match indexes from Text therefore
+            // line up with Select positions.
             String[] lines = txtTSQL.Lines;
             txtTSQL.Text = "";
 
@@ -419,7 +421,7 @@ namespace DynamicSQLGenerator
                     txtTSQL.SelectionColor = Color.Green;
                 }
 
-                txtTSQL.AppendText(currentLine + "\n");
+                txtTSQL.AppendText(i < lines.Length - 1 ? currentLine + "\n" : currentLine);
             }
 
 
