@@ -763,7 +763,7 @@ namespace DynamicSQLGenerator
                     Controller.errorMessageCheckForUpdates = ex.Message;
 
                     // Close the splash screen
-                    if (!this.splashRunning.InvokeRequired)
+                    if (!this.InvokeRequired)
                     {
                         this.splashRunning.Close();
                     }
@@ -784,9 +784,9 @@ namespace DynamicSQLGenerator
             {
                 // The worker is started before ShowDialog because ShowDialog blocks until the
                 // splash is closed. RunWorkerCompleted is what closes it.
-                bgwCheckForUpdates.RunWorkerAsync();
                 this.splashRunning = new frmCheckingForUpdates();
                 this.splashRunning.StartPosition = FormStartPosition.CenterParent;
+                bgwCheckForUpdates.RunWorkerAsync();
                 this.splashRunning.ShowDialog();
             }
 
