@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 using System.Windows.Forms;
 
@@ -19,6 +20,12 @@ namespace DynamicSQLGenerator
 
         public static string onlineHelpURL = "https://www.vendor.example/products/dynamic-tsql-generator/#onlinehelp";
         public static string productURL = "https://www.vendor.example/products/dynamic-tsql-generator/";
+
+        /// <summary>
+        /// The folder that the update check downloads its version and build files from, read from
+        /// the UpdateServicesURL key of the program's appSettings.
+        /// </summary>
+        public static string updateServicesURL = ConfigurationManager.AppSettings["UpdateServicesURL"];
 
         /// <summary>
         /// These start equal to the first numbered entry but are separate fields, so changing an

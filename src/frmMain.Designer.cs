@@ -709,6 +709,7 @@ namespace DynamicSQLGenerator
             this.lnkCheckForUpdates.TabStop = true;
             this.lnkCheckForUpdates.Text = "Check for Updates";
             this.lnkCheckForUpdates.VisitedLinkColor = System.Drawing.SystemColors.HotTrack;
+            this.lnkCheckForUpdates.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkCheckForUpdates_LinkClicked);
             // 
             // lnkOpenSQLFile
             // 

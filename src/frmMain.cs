@@ -563,6 +563,11 @@ namespace DynamicSQLGenerator
             mntOpenFile_Click(sender, e);
         }
 
+        private void lnkCheckForUpdates_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            mntCheckForUpdates_Click(sender, e);
+        }
+
         private void lnkReset_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             txtTSQL.Font = new Font("Consolas", 10);
@@ -748,8 +753,8 @@ namespace DynamicSQLGenerator
                 }
                 try
                 {
-                    Controller.retrievedLatestVersion = wc.DownloadString("https://www.vendor-tools.example/update-services/DynamicTSQLGeneratorCurrentVersion.dat");
-                    Controller.retrievedLatestBuild = wc.DownloadString("https://www.vendor-tools.example/update-services/DynamicTSQLGeneratorCurrentBuild.dat");
+                    Controller.retrievedLatestVersion = wc.DownloadString(Controller.updateServicesURL + "DynamicTSQLGeneratorCurrentVersion.dat");
+                    Controller.retrievedLatestBuild = wc.DownloadString(Controller.updateServicesURL + "DynamicTSQLGeneratorCurrentBuild.dat");
 
                 }
                 catch (Exception ex)
