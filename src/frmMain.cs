@@ -414,12 +414,10 @@ namespace DynamicSQLGenerator
             for (int i = 0; i < lines.Length; i++)
             {
                 var currentLine = lines[i];
-                // Only lines whose first characters are "--" get the green colour. The colour is
-                // set before AppendText so the appended text picks it up.
-                if (currentLine.StartsWith("--"))
-                {
-                    txtTSQL.SelectionColor = Color.Green;
-                }
+                // Only lines whose first characters are "--" get the green colour; the others are
+                // set back to black. The colour is set before AppendText so the appended text picks
+                // it up.
+                txtTSQL.SelectionColor = currentLine.StartsWith("--") ? Color.Green : Color.Black;
 
                 txtTSQL.AppendText(i < lines.Length - 1 ? currentLine + "\n" : currentLine);
             }
