@@ -34,7 +34,7 @@ namespace DynamicSQLGenerator.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/update-server"), "*.dat"))
+            foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(UpdateTests).Assembly.Location), "../../../../stubs/update-server"), "*.dat"))
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
 
             var listener = new TcpListener(IPAddress.Loopback, 0);
