@@ -34,16 +34,14 @@ namespace DynamicSQLGenerator.Tests
         }
 
         /// <summary>
-        /// Runs body on the forms' thread, or on a thread of its own when it ends the program:
-        /// after Application.Exit a thread shows no more dialogs. A failure there fails the test,
-        /// and so does a body that has not ended after a minute.
+        /// Runs body on the forms' thread; a failure there fails the test, and so does a body that
+        /// has not ended after a minute.
         /// </summary>
-        public static void OnThread(Action body, bool endsProgram = false)
+        public static void OnThread(Action body)
         {
             Exception error = null;
             var done = new ManualResetEventSlim();
-            Action act = () => { try { body(); } catch (Exception ex) { error = ex; } done.Set(); };
-            if (endsProgram) new Thread(() => act()) { IsBackground = true }.Start(); else work.Add(act);
+            work.Add(() => { try { body(); } catch (Exception ex) { error = ex; } done.Set(); });
             Assert.True(done.Wait(TimeSpan.FromMinutes(1)), "the forms did not finish within a minute");
             if (error != null) throw new Exception(error.Message, error);
         }
@@ -51,14 +49,23 @@ namespace DynamicSQLGenerator.Tests
         /// <summary>
         /// Opens frmMain as the program does, accepting the licence if it asks, and hands it to body.
         /// </summary>
-        public static void WithMain(Action<frmMain> body, bool endsProgram = false)
+        public static void WithMain(Action<frmMain> body)
         {
             OnThread(() =>
             {
                 var main = new frmMain();
                 Answering(main.Show, "Accept");
                 try { body(main); } finally { main.Dispose(); }
-            }, endsProgram);
+            });
+        }
+
+        /// <summary>Switches to the T-SQL Script tab and puts text in its box, as a user types it.</summary>
+        public static RichTextBox Script(this frmMain main, string text)
+        {
+            main.Get<TabControl>("tabMain").SelectedIndex = 1;
+            var box = main.Get<RichTextBox>("txtTSQL");
+            box.Text = text;
+            return box;
         }
 
         /// <summary>
