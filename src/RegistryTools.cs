@@ -10,16 +10,14 @@ namespace DynamicSQLGenerator
         /// </summary>
         public static void SaveRegistryKey(string appName, string name, object value)
         {
-            RegistryKey Key;
-
             // Open CurrentUser\Software key with write access
-            Key = Registry.CurrentUser.OpenSubKey("Software", true);
-
+            using (RegistryKey Software = Registry.CurrentUser.OpenSubKey("Software", true))
             // Create or open the application subkey under Software key
-            Key = Key.CreateSubKey(appName);
-
-            // Modify data
-            Key.SetValue(name, value);
+            using (RegistryKey Key = Software.CreateSubKey(appName))
+            {
+                // Modify data
+                Key.SetValue(name, value);
+            }
         }
 
         /// <summary>
@@ -28,18 +26,15 @@ namespace DynamicSQLGenerator
         /// </summary>
         public static object GetRegistryKey(string appName, string name, object default_value)
         {
-            RegistryKey Key;
-
             // Open CurrentUser\Software key with write access
-            Key = Registry.CurrentUser.OpenSubKey("Software", true);
-
+            using (RegistryKey Software = Registry.CurrentUser.OpenSubKey("Software", true))
             // Create or open the application subkey under Software key
-            Key = Key.CreateSubKey(appName);
-
-            // Read data
-            object result = Key.GetValue(name, default_value);
-            return result;
-
+            using (RegistryKey Key = Software.CreateSubKey(appName))
+            {
+                // Read data
+                object result = Key.GetValue(name, default_value);
+                return result;
+            }
         }
     }
 
