@@ -520,7 +520,7 @@ namespace DynamicSQLGenerator
             if (result == DialogResult.OK && !string.IsNullOrEmpty(dlgOpenFile.FileName)) // Test result.
             {
                 string file = dlgOpenFile.FileName;
-                // A read failure only reaches the console. The Controller state is left untouched,
+                // A read failure is shown in a message box. The Controller state is left untouched,
                 // but the box may already have been cleared.
                 try
                 {
@@ -546,7 +546,7 @@ namespace DynamicSQLGenerator
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("The file could not be read:" + ex.Message);
+                    MessageBox.Show(this, "The file could not be read: " + ex.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
