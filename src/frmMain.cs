@@ -675,9 +675,10 @@ namespace DynamicSQLGenerator
             try
             {
                 //Create SQL File
-                StreamWriter sw = new StreamWriter(dlgSaveFile.FileName);
-                sw.Write(txtTSQL.Text);
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(dlgSaveFile.FileName))
+                {
+                    sw.Write(txtTSQL.Text);
+                }
 
                 MessageBox.Show(this, "File successfully exported as: " + dlgSaveFile.FileName, "File Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // After export the box is cleared and newFile set, so the next Save asks for a
