@@ -837,7 +837,7 @@ namespace DynamicSQLGenerator
                 // Anything else, such as an empty reply or an HTML page without them, is reported
                 // as a failed check.
                 if (Controller.retrievedLatestVersion.Contains("1.") || Controller.retrievedLatestVersion.Contains("2.")
-                    || Controller.retrievedLatestVersion.Contains("3.") || Controller.retrievedLatestVersion.Contains("4.") || Controller.retrievedLatestVersion.Contains("5")
+                    || Controller.retrievedLatestVersion.Contains("3.") || Controller.retrievedLatestVersion.Contains("4.") || Controller.retrievedLatestVersion.Contains("5.")
                     || Controller.retrievedLatestVersion.Contains("6.") || Controller.retrievedLatestVersion.Contains("7.") || Controller.retrievedLatestVersion.Contains("8.")
                     || Controller.retrievedLatestVersion.Contains("9."))
                 {

@@ -58,6 +58,10 @@ namespace DynamicSQLGenerator.Tests
                     File.WriteAllText(Path.Combine(folder, "DynamicTSQLGeneratorCurrentVersion.dat"), "2.1");
                     Assert.StartsWith("Check for Updates: There is a new version available.", Check(main, "tsBtnUpdate"));
 
+                    // A reply that is no version, though it holds a 5, is a failed check.
+                    File.WriteAllText(Path.Combine(folder, "DynamicTSQLGeneratorCurrentVersion.dat"), "Service unavailable (503)");
+                    Assert.StartsWith("Error Message: Error checking for updates.", Check(main, "mntCheckForUpdates"));
+
                     server.Kill();
                     server.WaitForExit();
                     Assert.StartsWith("Error Checking for Updates: ", Check(main, "lnkCheckForUpdates"));
