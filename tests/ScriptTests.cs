@@ -110,6 +110,12 @@ namespace DynamicSQLGenerator.Tests
                 AssertColour(Color.Blue, box, "INT");
                 AssertColour(Color.Black, box, "(a");
 
+                // Highlighting again keeps a text that ends in a line break as it is.
+                box.Text = "SELECT 1\n";
+                main.Press("lnkBasicSyntaxHighlighting");
+                main.Press("lnkBasicSyntaxHighlighting");
+                Assert.Equal("SELECT 1\n", box.Text);
+
                 box.Font = new Font(FontFamily.GenericSerif, 14);
                 main.Press("lnkReset");
                 Assert.Equal(9, box.Font.Size);
