@@ -221,7 +221,6 @@ namespace DynamicSQLGenerator
         /// </summary>
         private void txtTSQL_DragDrop(object sender, DragEventArgs e)
         {
-            object it = (string)e.Data.GetData(typeof(string));
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
 
             //Deny dragging and dropping more than one file once
