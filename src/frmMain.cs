@@ -230,16 +230,16 @@ namespace DynamicSQLGenerator
                 return;
             }
 
-            string aux = files.GetValue(0).ToString();
+            string file = files[0];
 
             //Deny dragging and dropping all types of files other thank .SQL
-            if (!Path.GetExtension(aux).ToUpper().Equals(".SQL"))
+            if (!Path.GetExtension(file).ToUpper().Equals(".SQL"))
             {
                 MessageBox.Show(this, "You are only allowed to drag and drop .SQL files", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            StreamReader sr = new StreamReader(aux);
+            StreamReader sr = new StreamReader(file);
             string TSQLLine = "";
             txtTSQL.Text = "";
 
@@ -252,13 +252,13 @@ namespace DynamicSQLGenerator
 
             sr.Close();
 
-            lblStatus.Text = "You are editing file: " + aux;
+            lblStatus.Text = "You are editing file: " + file;
 
             // newFile, editingFile and fileEdited are set together. mntSaveFile_Click relies on
             // newFile being false and fileEdited holding the path.
             Controller.newFile = false;
             Controller.editingFile = true;
-            Controller.fileEdited = aux;
+            Controller.fileEdited = file;
 
         }
 
