@@ -232,7 +232,7 @@ namespace DynamicSQLGenerator
 
             string file = files[0];
 
-            //Deny dragging and dropping all types of files other thank .SQL
+            //Deny dragging and dropping all types of files other than .SQL
             if (!Path.GetExtension(file).ToUpper().Equals(".SQL"))
             {
                 MessageBox.Show(this, "You are only allowed to drag and drop .SQL files", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
