@@ -821,11 +821,10 @@ namespace DynamicSQLGenerator
             }
             else
             {
-                string temp = Controller.retrievedLatestBuild;
                 // The build string must be non-empty and contain "201", or the error box is shown.
                 // Nothing returns here, so the version comparison below still runs and may show a
                 // second message.
-                if (!(temp.Contains("201") && temp.Length != 0))
+                if (!(Controller.retrievedLatestBuild.Contains("201") && Controller.retrievedLatestBuild.Length != 0))
                 {
                     MessageBox.Show(this, "Error checking for updates." + Environment.NewLine + Environment.NewLine +
                         "Check that you have an active internet connection and try again. If there is still a problem, you can try again later.",
