@@ -61,7 +61,7 @@ namespace DynamicSQLGenerator
             this.picFeaturedSystem2 = new System.Windows.Forms.PictureBox();
             this.lnkLearnMoreAboutFeaturedSystem = new System.Windows.Forms.LinkLabel();
             this.txtAboutFeaturedSystem = new System.Windows.Forms.TextBox();
-            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.lnkNewSQLScript = new System.Windows.Forms.LinkLabel();
             this.lnkTelvatorDataToolsBlog = new System.Windows.Forms.LinkLabel();
             this.lnkSnippetsGenerator = new System.Windows.Forms.LinkLabel();
             this.label8 = new System.Windows.Forms.Label();
@@ -384,7 +384,7 @@ namespace DynamicSQLGenerator
             this.tabStartPage.Controls.Add(this.picFeaturedSystem2);
             this.tabStartPage.Controls.Add(this.lnkLearnMoreAboutFeaturedSystem);
             this.tabStartPage.Controls.Add(this.txtAboutFeaturedSystem);
-            this.tabStartPage.Controls.Add(this.linkLabel1);
+            this.tabStartPage.Controls.Add(this.lnkNewSQLScript);
             this.tabStartPage.Controls.Add(this.lnkTelvatorDataToolsBlog);
             this.tabStartPage.Controls.Add(this.lnkSnippetsGenerator);
             this.tabStartPage.Controls.Add(this.label8);
@@ -455,17 +455,17 @@ namespace DynamicSQLGenerator
             this.txtAboutFeaturedSystem.TabStop = false;
             this.txtAboutFeaturedSystem.Text = resources.GetString("txtAboutFeaturedSystem.Text");
             // 
-            // linkLabel1
+            // lnkNewSQLScript
             // 
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.LinkColor = System.Drawing.SystemColors.HotTrack;
-            this.linkLabel1.Location = new System.Drawing.Point(359, 29);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(83, 13);
-            this.linkLabel1.TabIndex = 10;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Text = "New SQL Script";
-            this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.lnkNewSQLScript.AutoSize = true;
+            this.lnkNewSQLScript.LinkColor = System.Drawing.SystemColors.HotTrack;
+            this.lnkNewSQLScript.Location = new System.Drawing.Point(359, 29);
+            this.lnkNewSQLScript.Name = "lnkNewSQLScript";
+            this.lnkNewSQLScript.Size = new System.Drawing.Size(83, 13);
+            this.lnkNewSQLScript.TabIndex = 10;
+            this.lnkNewSQLScript.TabStop = true;
+            this.lnkNewSQLScript.Text = "New SQL Script";
+            this.lnkNewSQLScript.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNewSQLScript_LinkClicked);
             // 
             // lnkTelvatorDataToolsBlog
             // 
@@ -1225,7 +1225,7 @@ namespace DynamicSQLGenerator
         private System.Windows.Forms.LinkLabel lnkReset;
         private System.Windows.Forms.ToolStripMenuItem mntNewSQLScript;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
-        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel lnkNewSQLScript;
         private System.Windows.Forms.ToolStripButton tsBtnNew;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
         private System.Windows.Forms.StatusStrip strStatus;

@@ -587,7 +587,7 @@ namespace DynamicSQLGenerator
             mntNewSQLScript_Click(sender, e);
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void lnkNewSQLScript_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             mntNewSQLScript_Click(sender, e);
         }

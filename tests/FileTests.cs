@@ -30,7 +30,7 @@ namespace DynamicSQLGenerator.Tests
         {
             UI.WithMain(main =>
             {
-                foreach (string control in new[] { "mntNewSQLScript", "tsBtnNew", "linkLabel1" })
+                foreach (string control in new[] { "mntNewSQLScript", "tsBtnNew", "lnkNewSQLScript" })
                 {
                     main.Script("SELECT 1");
                     main.Get<TabControl>("tabMain").SelectedIndex = 0;
