@@ -352,7 +352,7 @@ namespace DynamicSQLGenerator
             this.mntMoreTools.Name = "mntMoreTools";
             this.mntMoreTools.Size = new System.Drawing.Size(247, 22);
             this.mntMoreTools.Text = "Show me more SQL Server &Tools!";
-            this.mntMoreTools.Click += new System.EventHandler(this.showMeMoreSQLServerToolsToolStripMenuItem_Click);
+            this.mntMoreTools.Click += new System.EventHandler(this.mntMoreTools_Click);
             // 
             // btnExportToSQLFile
             // 

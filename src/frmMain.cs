@@ -473,7 +473,7 @@ namespace DynamicSQLGenerator
 
         }
 
-        private void showMeMoreSQLServerToolsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void mntMoreTools_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("https://www.vendor-tools.example");
         }
